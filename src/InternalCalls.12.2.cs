@@ -1,0 +1,6 @@
+namespace UnityEngineProxy
+{
+	public static partial class InternalCalls
+	{
+	}
+}
